@@ -808,7 +808,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.IIs
             }
             if ("CacheControlMaxAge" == name)
             {
-                this.cacheControlMaxAgeField = System.Convert.ToInt32(value, CultureInfo.InvariantCulture);
+                this.cacheControlMaxAgeField = System.Convert.ToInt64(value, CultureInfo.InvariantCulture);
                 this.cacheControlMaxAgeFieldSet = true;
             }
             if ("CacheControlCustom" == name)
